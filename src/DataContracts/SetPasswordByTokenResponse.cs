@@ -1,0 +1,8 @@
+using System.Runtime.Serialization;
+
+namespace Jalbeno.WCF.AuthenticationService.Contracts.DataContracts;
+
+[DataContract]
+public class SetPasswordByTokenResponse
+{
+}
